@@ -1,0 +1,51 @@
+using System;
+using System.IO;
+using System.Reflection;
+using VAT_BaseCode.Model;
+using Xunit;
+
+namespace VAT_BaseCode.Tests
+{
+    public class ProgramTests
+    {
+        private static string Run(string input)
+        {
+            var output = new StringWriter();
+            Console.SetIn(new StringReader(input));
+            Console.SetOut(output);
+            try
+            {
+                typeof(Goods).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+            return output.ToString();
+        }
+
+        [Fact]
+        public void PrintsNameNetAndGrossPrice()
+        {
+            string output = Run("Chleb\n99\n");
+            Assert.Contains("Nazwa: Chleb", output);
+            Assert.Contains("Cena netto: 99 zł", output);
+            Assert.Contains("VAT: 121 zł brutto", output);
+        }
+
+        [Fact]
+        public void PriceThatIsNotWholeNumberThrows()
+        {
+            Assert.Throws<FormatException>(() => Run("Chleb\nabc\n"));
+        }
+
+        [Fact]
+        public void FoodUsesOwnRateButGoodsReferenceUsesBaseRate()
+        {
+            Food food = new Food("Mleko", 99, new DateTime(2027, 1, 1));
+            Goods goods = food;
+            Assert.Equal(103, food.GrossPrice());
+            Assert.Equal(121, goods.GrossPrice());
+        }
+    }
+}
