@@ -13,14 +13,8 @@ namespace VAT_BaseCode.Tests
             var output = new StringWriter();
             Console.SetIn(new StringReader(input));
             Console.SetOut(output);
-            try
-            {
-                typeof(Goods).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
-            }
-            catch (TargetInvocationException e)
-            {
-                throw e.InnerException;
-            }
+            typeof(Goods).Assembly.EntryPoint.Invoke(
+                null, BindingFlags.DoNotWrapExceptions, null, new object[] { new string[0] }, null);
             return output.ToString();
         }
 
