@@ -15,8 +15,18 @@ namespace VAT_BaseCode
             string name = Console.ReadLine();
 
             Console.Write("Podaj cenę netto produktu -> ");
-            // int.Parse throws FormatException on text that is not a whole number.
-            int netPrice = int.Parse(Console.ReadLine());
+            // Asks again until the price is a whole number; ends when the input runs out.
+            string input = Console.ReadLine();
+            int netPrice;
+            while (!int.TryParse(input, out netPrice))
+            {
+                if (input == null)
+                {
+                    return;
+                }
+                Console.Write("Cena musi być liczbą całkowitą. Podaj cenę netto produktu -> ");
+                input = Console.ReadLine();
+            }
 
             // Tworzenie nowego obiektu Goods
             Goods goods = new Goods(name, netPrice);

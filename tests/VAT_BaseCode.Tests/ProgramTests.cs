@@ -28,9 +28,11 @@ namespace VAT_BaseCode.Tests
         }
 
         [Fact]
-        public void PriceThatIsNotWholeNumberThrows()
+        public void PriceThatIsNotWholeNumberIsAskedAgain()
         {
-            Assert.Throws<FormatException>(() => Run("Chleb\nabc\n"));
+            string output = Run("Chleb\n12.50\n12\n");
+            Assert.Contains("Cena musi być liczbą całkowitą.", output);
+            Assert.Contains("VAT: 14 zł brutto", output);
         }
 
         [Fact]
