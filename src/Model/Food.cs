@@ -3,7 +3,6 @@
  * gross-price method.
  */
 using System;
-using VAT_BaseCode.Model;
 
 namespace VAT_BaseCode.Model
 {
